@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Diagnostics;
+
+namespace 自动阅卷程序
+{
+    //同一个文件夹下多份答题：每个文件是一个学生的答题，文件名（不含扩展名）即学号
+    public partial class frmOneDirNFile : Form
+    {
+        public frmOneDirNFile()
+        {
+            InitializeComponent();
+        }
+
+        private void btnFind_Click(object sender, EventArgs e)
+        {
+            clsSet it = new clsSet();
+            //首先判断主目录是否存在，不存在，则提醒
+            if (!Directory.Exists(txtFileDirAddress.Text.Trim()))
+            {
+                MessageBox.Show("试题所在的主目录地址不存在");
+                return;
+            }
+            //主目录不为空，则绑定到对象里
+            it.DirAddress = txtFileDirAddress.Text.Trim();
+            //循环判断判断点和得分是否都为空值或空字符串，有则提醒，无则绑定到key，val值
+            for (int i = 0; i < gvSet.Rows.Count - 1; i++)
+            {
+                if (gvSet.Rows[i].Cells["clSetPoint"].Value == null)
+                {
+                    MessageBox.Show("判分点存在空值，请输入！");
+                    return;
+                }
+                String point = gvSet.Rows[i].Cells["clSetPoint"].Value.ToString();
+                if (string.IsNullOrEmpty(point))
+                {
+                    MessageBox.Show("判分点存在空值，请输入！");
+                    return;
+                }
+                if (gvSet.Rows[i].Cells["clSetScore"].Value == null)
+                {
+                    MessageBox.Show("得分值存在非数字，请重新输入！");
+                    return;
+                }
+                float clSetScore = 0;
+                if (!float.TryParse(gvSet.Rows[i].Cells["clSetScore"].Value.ToString(), out clSetScore))
+                {
+                    MessageBox.Show("得分值存在非数字，请重新输入！");
+                    return;
+                }
+                it.newRow(point, clSetScore);
+            }
+            //判断是否忽略空格大小写
+            it.isIgnoreSpace = cbIgnoreSpace.Checked;
+            it.isIgnoreUpper = cbLower.Checked;
+            //执行同一个文件夹下多个文件得分统计
+            clsFindPoint package = new clsFindPoint();
+            System.Data.DataSet list = package.findOneDirNFilesPoint(it);
+            //数据绑定
+            gvSummary.DataSource = list;
+            gvSummary.DataMember = "Summary";
+            gvDetail.DataSource = list;
+            gvDetail.DataMember = "Detail";
+            tbcShow.SelectedTab = tbPSummary;
+            gvSummary.ClearSelection();
+            foreach (DataGridViewRow dr in gvSummary.Rows)
+            {
+                dr.Cells["clSmScore"].Selected = true;
+            }
+        }
+
+        private void btnIsCopy_Click(object sender, EventArgs e)
+        {
+            clsSet it = new clsSet();
+            //首先判断主目录是否存在，不存在，则提醒
+            if (!Directory.Exists(txtFileDirAddress.Text.Trim()))
+            {
+                MessageBox.Show("试题所在的主目录地址不存在");
+                return;
+            }
+            //主目录不为空，则绑定到对象里
+            it.DirAddress = txtFileDirAddress.Text.Trim();
+
+            clsCheckCopy ck = new clsCheckCopy();
+            gvIsCopy.DataSource = ck.checkOneDirNFilesCopy(it);
+            tbcShow.SelectedTab = tbpIsCopy;
+        }
+
+        private void btnSelectDir_Click(object sender, EventArgs e)
+        {
+            if (fbdDir.ShowDialog() == DialogResult.OK)
+            {
+                txtFileDirAddress.Text = fbdDir.SelectedPath;
+            }
+        }
+
+        private void gvSummary_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == gvSummary.Columns["clSmOpenFile"].Index)
+            {
+                try
+                {
+                    Process.Start(gvSummary.Rows[e.RowIndex].Cells["clSmFileAddress"].Value.ToString());
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("文件路径错误，无法打开！");
+                }
+            }
+        }
+
+        private void gvIsCopy_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == gvIsCopy.Columns["clCpOpenFile"].Index)
+            {
+                try
+                {
+                    Process.Start(gvIsCopy.Rows[e.RowIndex].Cells["clCpFileAddress"].Value.ToString());
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("文件路径错误，无法打开！");
+                }
+            }
+        }
+    }
+}
