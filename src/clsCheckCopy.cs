@@ -23,7 +23,7 @@ namespace 自动阅卷程序
 
             for (int i = 0; i <= arrDirList.Length - 1; i++)
             {
-                arrFilesAddressList[i] = arrFilesAddressList[i] + "\\" + objSet.FileName;
+                arrFilesAddressList[i] = arrFilesAddressList[i] + Path.DirectorySeparatorChar + objSet.FileName;
             }
 
 
@@ -33,7 +33,7 @@ namespace 自动阅卷程序
 
             for (int i = 0; i <= arrNumList.Length - 1; i++)
             {
-                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf("\\") + 1);
+                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) + 1);
             }
             return checkCopy(arrNumList, arrFilesAddressList);
         }
@@ -55,7 +55,7 @@ namespace 自动阅卷程序
             string[] arrNumList = (string[])arrFileList.Clone();
             for (int i = 0; i <= arrNumList.Length - 1; i++)
             {
-                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf("\\") + 1, arrNumList[i].LastIndexOf(".") - arrNumList[i].LastIndexOf("\\") - 1);
+                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) + 1, arrNumList[i].LastIndexOf(".") - arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) - 1);
             }
             return checkCopy(arrNumList, arrFilesAddressList);
         }

@@ -23,7 +23,7 @@ namespace 自动阅卷程序
 
             for (i = 0; i <= arrDirList.Length - 1; i++)
             {
-                arrFilesAddressList[i] = arrFilesAddressList[i] + "\\" + objSet.FileName;
+                arrFilesAddressList[i] = arrFilesAddressList[i] + Path.DirectorySeparatorChar + objSet.FileName;
             }
 
 
@@ -31,7 +31,7 @@ namespace 自动阅卷程序
             int j;
             for (j = 0; j <= arrNumList.Length - 1; j++)
             {
-                arrNumList[j] = arrNumList[j].Substring(arrNumList[j].LastIndexOf("\\") + 1);
+                arrNumList[j] = arrNumList[j].Substring(arrNumList[j].LastIndexOf(Path.DirectorySeparatorChar) + 1);
             }
             DataSet dstReturn = findPoint(arrNumList, arrFilesAddressList, objSet);
             return dstReturn;
@@ -55,7 +55,7 @@ namespace 自动阅卷程序
             string[] arrNumList = (string[])arrFileList.Clone();
             for (i = 0; i <= arrNumList.Length - 1; i++)
             {
-                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf("\\") + 1, arrNumList[i].LastIndexOf(".") - arrNumList[i].LastIndexOf("\\") - 1);
+                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) + 1, arrNumList[i].LastIndexOf(".") - arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) - 1);
             }
             DataSet dstReturn = findPoint(arrNumList, arrFilesAddressList, objSet);
             return dstReturn;
