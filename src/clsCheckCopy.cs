@@ -55,7 +55,7 @@ namespace 自动阅卷程序
             string[] arrNumList = (string[])arrFileList.Clone();
             for (int i = 0; i <= arrNumList.Length - 1; i++)
             {
-                arrNumList[i] = arrNumList[i].Substring(arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) + 1, arrNumList[i].LastIndexOf(".") - arrNumList[i].LastIndexOf(Path.DirectorySeparatorChar) - 1);
+                arrNumList[i] = Path.GetFileNameWithoutExtension(arrNumList[i]);
             }
             return checkCopy(arrNumList, arrFilesAddressList);
         }

@@ -21,6 +21,7 @@ namespace 自动阅卷程序.Tests
             File.WriteAllText(Path.Combine(strDir, "2023001.html"), "$('#b').click(function(){ var a=parseInt(1); });");
             File.WriteAllText(Path.Combine(strDir, "2023002.html"), "$('#b').click(function(){ });");
             File.WriteAllText(Path.Combine(strDir, "2023003.html"), "$('#b').click(function(){ });");
+            File.WriteAllText(Path.Combine(strDir, "2023004"), "=parseInt(");  //没有扩展名的文件
             File.SetLastWriteTime(Path.Combine(strDir, "2023001.html"), dt.AddMinutes(-5));
             File.SetLastWriteTime(Path.Combine(strDir, "2023002.html"), dt);
             File.SetLastWriteTime(Path.Combine(strDir, "2023003.html"), dt);
@@ -42,6 +43,7 @@ namespace 自动阅卷程序.Tests
                 Assert.Equal(100f, frmIndexTests.row(frm.gvSummary, "clSmNum", "2023001").Cells["clSmScore"].Value);
                 Assert.Equal(30f, frmIndexTests.row(frm.gvSummary, "clSmNum", "2023002").Cells["clSmScore"].Value);
                 Assert.Equal(30f, frmIndexTests.row(frm.gvSummary, "clSmNum", "2023003").Cells["clSmScore"].Value);
+                Assert.Equal(70f, frmIndexTests.row(frm.gvSummary, "clSmNum", "2023004").Cells["clSmScore"].Value);
             }
         }
 
