@@ -15,7 +15,7 @@ namespace 自动阅卷程序
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            clsSet it = new clsSet();
+            clsSet objSet = new clsSet();
             //首先判断主目录是否存在，不存在，则提醒
             if (!Directory.Exists(txtFileDirAddress.Text.Trim()))
             {
@@ -23,7 +23,7 @@ namespace 自动阅卷程序
                 return;
             }
             //主目录不为空，则绑定到对象里
-            it.DirAddress = txtFileDirAddress.Text.Trim();
+            objSet.DirAddress = txtFileDirAddress.Text.Trim();
             //循环判断判断点和得分是否都为空值或空字符串，有则提醒，无则绑定到key，val值
             for (int i = 0; i < gvSet.Rows.Count - 1; i++)
             {
@@ -43,24 +43,24 @@ namespace 自动阅卷程序
                     MessageBox.Show("得分值存在非数字，请重新输入！");
                     return;
                 }
-                float clSetScore = 0;
-                if (!float.TryParse(gvSet.Rows[i].Cells["clSetScore"].Value.ToString(), out clSetScore))
+                float fltScore = 0;
+                if (!float.TryParse(gvSet.Rows[i].Cells["clSetScore"].Value.ToString(), out fltScore))
                 {
                     MessageBox.Show("得分值存在非数字，请重新输入！");
                     return;
                 }
-                it.newRow(point, clSetScore);
+                objSet.newRow(point, fltScore);
             }
             //判断是否忽略空格大小写
-            it.isIgnoreSpace = cbIgnoreSpace.Checked;
-            it.isIgnoreUpper = cbLower.Checked;
+            objSet.isIgnoreSpace = cbIgnoreSpace.Checked;
+            objSet.isIgnoreUpper = cbLower.Checked;
             //执行同一个文件夹下多个文件得分统计
-            clsFindPoint package = new clsFindPoint();
-            System.Data.DataSet list = package.findOneDirNFilesPoint(it);
+            clsFindPoint objFindPoint = new clsFindPoint();
+            System.Data.DataSet dstResult = objFindPoint.findOneDirNFilesPoint(objSet);
             //数据绑定
-            gvSummary.DataSource = list;
+            gvSummary.DataSource = dstResult;
             gvSummary.DataMember = "Summary";
-            gvDetail.DataSource = list;
+            gvDetail.DataSource = dstResult;
             gvDetail.DataMember = "Detail";
             tbcShow.SelectedTab = tbPSummary;
             gvSummary.ClearSelection();
@@ -72,7 +72,7 @@ namespace 自动阅卷程序
 
         private void btnIsCopy_Click(object sender, EventArgs e)
         {
-            clsSet it = new clsSet();
+            clsSet objSet = new clsSet();
             //首先判断主目录是否存在，不存在，则提醒
             if (!Directory.Exists(txtFileDirAddress.Text.Trim()))
             {
@@ -80,10 +80,10 @@ namespace 自动阅卷程序
                 return;
             }
             //主目录不为空，则绑定到对象里
-            it.DirAddress = txtFileDirAddress.Text.Trim();
+            objSet.DirAddress = txtFileDirAddress.Text.Trim();
 
             clsCheckCopy ck = new clsCheckCopy();
-            gvIsCopy.DataSource = ck.checkOneDirNFilesCopy(it);
+            gvIsCopy.DataSource = ck.checkOneDirNFilesCopy(objSet);
             tbcShow.SelectedTab = tbpIsCopy;
         }
 
