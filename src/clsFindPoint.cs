@@ -119,23 +119,20 @@ namespace 自动阅卷程序
                             strReadFile = strReadFile.ToLower();
                         }
                     }
-                        foreach (DataRow dtrA in objSet.PointSet.Rows)
+                        foreach (DataRow dtrPoint in objSet.PointSet.Rows)
                         {
-                            string strB = dtrA["clSetPoint"].ToString();
+                            string strPoint = dtrPoint["clSetPoint"].ToString();
                             DataRow dtrDetail = dtbDetail.NewRow();
                             dtrDetail["clNum"] = arrNumList[i];
-                            dtrDetail["clPoint"] = strB;
+                            dtrDetail["clPoint"] = strPoint;
 
 
-                            int intche = -1;
-
-
-                            intche = strReadFile.IndexOf(strB); //大小写区别
+                            int intIndex = strReadFile.IndexOf(strPoint); //大小写区别
                             //如果找到则赋分
-                            if (intche >= 0)
+                            if (intIndex >= 0)
                             {
-                                dtrDetail["clPointScore"] = dtrA["clSetScore"];
-                                fltSummaryScore += (float)dtrA["clSetScore"];
+                                dtrDetail["clPointScore"] = dtrPoint["clSetScore"];
+                                fltSummaryScore += (float)dtrPoint["clSetScore"];
                             }
                             else
                             {
