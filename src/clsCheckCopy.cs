@@ -102,7 +102,6 @@ namespace 自动阅卷程序
             dtbResult.Columns.Add("clCheckSize", typeof(string));
             dtbResult.Columns.Add("clCheckWriteTime", typeof(string));
             dtbResult.Columns.Add("clFileAddress", typeof(string));
-            int intRowIndex = 0;
             
             for (int i = 0; i <= arrFilesAddressList.Length - 1; i++)
             {
@@ -118,11 +117,11 @@ namespace 自动阅卷程序
                         {
                             if (isSizeCopy(strFileAddress, arrFilesAddressList[j]))
                             {
-                                strSize = strSize+""+ arrNumList[j] + "::";
+                                strSize = strSize + arrNumList[j] + "::";
                             }
                             if (isWriteTimeCopy(strFileAddress, arrFilesAddressList[j]))
                             {
-                                strWriteTime = strWriteTime+"" + arrNumList[j] + "::";
+                                strWriteTime = strWriteTime + arrNumList[j] + "::";
                             }
 
                         }
@@ -139,7 +138,6 @@ namespace 自动阅卷程序
                 dtrNew["clFileAddress"] = strFileAddress;
                 dtbResult.Rows.Add(dtrNew);
 
-                intRowIndex++;
 
             }
             return dtbResult;

@@ -99,8 +99,6 @@ namespace 自动阅卷程序
             }
 
 
-            int iSummaryRowIndex = 0;
-            int iDetailRowIndex = 0;
             for (i = 0; i <= arrFilesAddressList.Length - 1; i++)
             {
                 float fltSummaryScore = 0;
@@ -139,7 +137,6 @@ namespace 自动阅卷程序
                                 dtrDetail["clPointScore"] = 0;
                             }
                             dtbDetail.Rows.Add(dtrDetail);
-                            iDetailRowIndex = iDetailRowIndex + 1;
                         }
                     }
                 else
@@ -149,17 +146,14 @@ namespace 自动阅卷程序
                     dtrDetail["clPoint"] = "缺题";
                     dtrDetail["clPointScore"] = 0;
                     dtbDetail.Rows.Add(dtrDetail);
-                    iDetailRowIndex = iDetailRowIndex + 1;
                 }
                 dtbDetail.Rows.Add(dtbDetail.NewRow());
-                iDetailRowIndex = iDetailRowIndex + 1;
 
                 DataRow dtrSummary = dtbSummary.NewRow();
                 dtrSummary["clNum"] = arrNumList[i];
                 dtrSummary["clScore"] = fltSummaryScore;
                 dtrSummary["clFileAddress"] = arrFilesAddressList[i];
                 dtbSummary.Rows.Add(dtrSummary);
-                iSummaryRowIndex = iSummaryRowIndex + 1;
             }
             dstReturn.Tables.Add(dtbSummary);
             dstReturn.Tables.Add(dtbDetail);
