@@ -18,12 +18,12 @@ namespace 自动阅卷程序
             bool ret = true;
             try
             {
-                for (int i = 0, count = (int)fs.Length; i < count && ret != false; i++)
+                for (int i = 0, count = (int)fs.Length; i < count && ret; i++)
                 {
                     byte i_byte = (byte)fs.ReadByte();
 
 
-                    ret = (i_byte != 0) ? true : false;
+                    ret = i_byte != 0;
                 }
 
 
